@@ -9,7 +9,7 @@ namespace KaigoIncidentAssistant
 {
     public partial class Form1 : Form
     {
-        private static string SelectedRadioText(IEnumerable<RadioButton> radios)
+        private static string SelectedRadioText(params RadioButton[] radios)
         {
             return radios.FirstOrDefault(rb => rb.Checked)?.Text ?? "不明";
         }

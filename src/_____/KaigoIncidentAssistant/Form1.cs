@@ -100,7 +100,7 @@ namespace KaigoIncidentAssistant
             }
             RefreshAttachmentList();
 
-            currentMode = FormMode.Editing;
+            currentMode = FormMode.Load;
             currentCaseDir = caseDir;
             currentCaseId = Path.GetFileName(caseDir);
             duplicatedFromCaseId = null;
@@ -114,7 +114,7 @@ namespace KaigoIncidentAssistant
 
             string caseId;
             string targetDir;
-            if (currentMode == FormMode.Editing && !string.IsNullOrWhiteSpace(currentCaseDir))
+            if (currentMode == FormMode.Load && !string.IsNullOrWhiteSpace(currentCaseDir))
             {
                 DialogResult confirm = MessageBox.Show("既存の incident_input.md を上書きします。よろしいですか？", "上書き確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (confirm != DialogResult.Yes) return;
@@ -148,7 +148,7 @@ namespace KaigoIncidentAssistant
                 item.IsExistingCaseFile = true;
             }
 
-            currentMode = FormMode.Editing;
+            currentMode = FormMode.Load;
             currentCaseDir = targetDir;
             currentCaseId = caseId;
             duplicatedFromCaseId = null;
@@ -272,7 +272,7 @@ $"- 出力はすべて cases/{caseId}/outputs/ に txt ファイルで保存し�
 
         private void UpdateCasePreviewAndPrompt()
         {
-            string caseId = currentMode == FormMode.Editing && !string.IsNullOrWhiteSpace(currentCaseId)
+            string caseId = currentMode == FormMode.Load && !string.IsNullOrWhiteSpace(currentCaseId)
                 ? currentCaseId!
                 : GenerateCaseIdBase() + "_001";
             lblFolder.Text = caseId;
@@ -283,11 +283,11 @@ $"- 出力はすべて cases/{caseId}/outputs/ に txt ファイルで保存し�
         {
             switch (currentMode)
             {
-                case FormMode.CreateNew:
+                case FormMode.New:
                     lblMode.Text = "新規作成";
                     btnSave.Text = "💾 ケースを作成する(S)";
                     break;
-                case FormMode.Editing:
+                case FormMode.Load:
                     lblMode.Text = "既存ケース編集中";
                     btnSave.Text = "💾 上書き保存する(S)";
                     break;
