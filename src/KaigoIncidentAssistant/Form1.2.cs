@@ -2184,6 +2184,8 @@ namespace KaigoIncidentAssistant
 
             // lvAttachments
             lvAttachments.AllowDrop = true;
+            lvAttachments.Columns.Add("ファイル名", 270);
+            lvAttachments.Columns.Add("種類", 90);
             lvAttachments.FullRowSelect = true;
             lvAttachments.Location = new Point(10, 22);
             lvAttachments.Name = "lvAttachments";
