@@ -206,6 +206,12 @@ namespace KaigoIncidentAssistant
                 : casesDir;
 
             Directory.CreateDirectory(target);
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", $"\"{target}\"") { UseShellExecute = false });
+                return;
+            }
+
             Process.Start(new ProcessStartInfo
             {
                 FileName = target,
