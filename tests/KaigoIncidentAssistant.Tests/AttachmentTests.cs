@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,7 +67,7 @@ namespace KaigoIncidentAssistant.Tests
             app.Click("btnRemoveFile");
 
             Assert.Equal(new[] { "b.png|png" }, Rows(app));
-            Assert.Equal("b.png", Assert.Single(app.Get<System.Collections.Generic.List<AttachmentItem>>("attachments")).FileName);
+            Assert.Equal("b.png", Assert.Single(app.Get<List<AttachmentItem>>("attachments")).FileName);
         }
 
         [Fact]
@@ -81,7 +82,7 @@ namespace KaigoIncidentAssistant.Tests
             app.Call("LoadCaseFromDirectory", caseDir);
 
             Assert.Equal(new[] { "plan.pdf|pdf" }, Rows(app));
-            var item = Assert.Single(app.Get<System.Collections.Generic.List<AttachmentItem>>("attachments"));
+            var item = Assert.Single(app.Get<List<AttachmentItem>>("attachments"));
             Assert.True(item.IsExistingCaseFile);
             Assert.Equal(Path.Combine(caseDir, "source_files", "plan.pdf"), item.SourcePath);
             app.Click("btnSave", DialogResult.Yes);
