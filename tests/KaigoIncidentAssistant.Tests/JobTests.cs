@@ -18,8 +18,16 @@ namespace KaigoIncidentAssistant.Tests
             app.Choose("rbAssisted");
             app.Choose("rbVisitHospitalized");
             app.Type("txtHandover", "申し送りなし");
+            app.Choose("rbLastMoving");
+            app.Type("cmbAdlMove", "見守り");
+            app.Type("txtAdlNote", "夜間はポータブルトイレ");
+            app.Choose("rbConcernYes");
+            app.Type("txtConcernBefore", "落ち着きがない");
+            app.Choose("rbInjuryYes");
+            app.Type("txtInjuryDetail", "右膝に擦過傷");
             app.Click("btnSave");
             string older = app.Get<string>("currentCaseId");
+            string olderInput = app.Input(older);
             Directory.SetLastWriteTime(app.CaseDir(older), DateTime.Now.AddHours(-1));
             app.Click("btnNew", DialogResult.Yes);
             app.Type("cmbAccidentType", "離設");
@@ -36,6 +44,8 @@ namespace KaigoIncidentAssistant.Tests
             Assert.Equal(("誤薬", "09:30", "食堂", "申し送りなし"), (app["cmbAccidentType"], app["txtDiscoveryTime"], app["cmbDiscoveryPlace"], app["txtHandover"]));
             Assert.True(app.Get<RadioButton>("rbAssisted").Checked);
             Assert.True(app.Get<RadioButton>("rbVisitHospitalized").Checked);
+            Assert.True(app.Get<RadioButton>("rbLastMoving").Checked && app.Get<RadioButton>("rbConcernYes").Checked && app.Get<RadioButton>("rbInjuryYes").Checked);
+            Assert.Equal(("見守り", "夜間はポータブルトイレ", "落ち着きがない", "右膝に擦過傷"), (app["cmbAdlMove"], app["txtAdlNote"], app["txtConcernBefore"], app["txtInjuryDetail"]));
             Assert.Equal(("既存ケース編集中", older), (app["lblMode"], app["lblFolder"]));
 
             app.Type("txtHandover", "夜勤へ申し送り");
@@ -43,6 +53,7 @@ namespace KaigoIncidentAssistant.Tests
             Assert.Contains("- 申し送り・情報共有の状況：申し送りなし", app.Input(older));
             app.Click("btnSave", DialogResult.Yes);
             Assert.Contains("- 申し送り・情報共有の状況：夜勤へ申し送り", app.Input(older));
+            Assert.Equal(olderInput.Replace("申し送りなし", "夜勤へ申し送り"), app.Input(older));
             Assert.Equal(2, Directory.GetDirectories(app.CasesDir).Length);
         }
 

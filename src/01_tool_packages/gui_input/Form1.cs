@@ -306,6 +306,38 @@ namespace KaigoIncidentAssistant
             }
         }
 
+        // 保存時に「選択肢。補足」と結合した値から、先頭の選択肢のラジオボタンを選び、残りの補足を返す。
+        private static string SetRadio(string text, params RadioButton[] radios)
+        {
+            var radio = radios.FirstOrDefault(rb => (text + "。").StartsWith(rb.Text + "。", StringComparison.Ordinal));
+            if (radio == null)
+            {
+                return text;
+            }
+
+            radio.Checked = true;
+            return text.Substring(Math.Min(text.Length, radio.Text.Length + 1));
+        }
+
+        // BuildAdlText の「移動は…、排泄は…、…、補足。」を各項目のコンボボックスへ戻し、残りの補足を返す。
+        private string SetAdl(string text)
+        {
+            var items = new[] { ("移動は", cmbAdlMove), ("排泄は", cmbAdlToilet), ("食事は", cmbAdlMeal), ("入浴は", cmbAdlBath), ("更衣は", cmbAdlDress) };
+            foreach (var (label, combo) in items)
+            {
+                var end = text.IndexOfAny(new[] { '、', '。' });
+                if (end < 0 || !text.StartsWith(label, StringComparison.Ordinal))
+                {
+                    break;
+                }
+
+                combo.Text = text.Substring(label.Length, end - label.Length);
+                text = text.Substring(end + 1);
+            }
+
+            return text.EndsWith("。") ? text.Substring(0, text.Length - 1) : text;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

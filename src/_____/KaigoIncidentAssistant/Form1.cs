@@ -26,13 +26,13 @@ namespace KaigoIncidentAssistant
             txtDiscoveryTime.Text = values.GetValueOrDefault("発見時刻", string.Empty);
             cmbDiscoveryPlace.Text = values.GetValueOrDefault("発見場所", string.Empty);
             txtLastCheckTime.Text = values.GetValueOrDefault("最終確認時刻", string.Empty);
-            txtLastCheckStateOther.Text = values.GetValueOrDefault("最終確認時の状態", string.Empty);
             rbLastOther.Checked = true;
+            txtLastCheckStateOther.Text = SetRadio(values.GetValueOrDefault("最終確認時の状態", string.Empty), rbLastStable, rbLastMoving, rbLastOther);
 
             txtAnonymousId.Text = values.GetValueOrDefault("匿名ID", string.Empty);
 
             txtMedicalHistoryOther.Text = values.GetValueOrDefault("既往歴", string.Empty);
-            txtAdlNote.Text = values.GetValueOrDefault("普段のADL", string.Empty);
+            txtAdlNote.Text = SetAdl(values.GetValueOrDefault("普段のADL", string.Empty));
             txtCognitionOther.Text = values.GetValueOrDefault("認知機能・理解力", string.Empty);
             txtRegularCare.Text = values.GetValueOrDefault("普段の介助状況", string.Empty);
             txtUsualDifference.Text = values.GetValueOrDefault("普段との違い", string.Empty);
@@ -43,12 +43,12 @@ namespace KaigoIncidentAssistant
             rbAlone.Checked = alone.Contains("単独");
             rbAssisted.Checked = alone.Contains("介助中");
             rbActionUnknown.Checked = !rbAlone.Checked && !rbAssisted.Checked;
-            txtConcernBefore.Text = values.GetValueOrDefault("事故直前に気になる言動・様子はあったか", string.Empty);
+            txtConcernBefore.Text = SetRadio(values.GetValueOrDefault("事故直前に気になる言動・様子はあったか", string.Empty), rbConcernYes, rbConcernNo);
 
             txtPostureOther.Text = values.GetValueOrDefault("発見時の姿勢・状態", string.Empty);
             cmbPosition.Text = values.GetValueOrDefault("発見時の位置関係", string.Empty);
-            txtInjuryDetail.Text = values.GetValueOrDefault("外傷・痛み・出血の有無", string.Empty);
             rbInjuryUnknown.Checked = true;
+            txtInjuryDetail.Text = SetRadio(values.GetValueOrDefault("外傷・痛み・出血の有無", string.Empty), rbInjuryYes, rbInjuryNo, rbInjuryUnknown);
             cmbConsciousBreath.Text = values.GetValueOrDefault("意識状態・呼吸状態", string.Empty);
             txtUserStatement.Text = values.GetValueOrDefault("本人の発言", string.Empty);
 
